@@ -11,7 +11,7 @@ public class PlayerControler : MonoBehaviour
     void Update()
     {
         //Speed up with shift
-        if (Input.GetKey(KeyCode.LeftShift))
+        if (Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.W))
         {
             // Shift adds to W rather than replacing it: both held give three times Speed.
             transform.Translate(Vector3.forward * Time.deltaTime * Speed * 2f);
